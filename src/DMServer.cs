@@ -1,15 +1,13 @@
 using NSSModel;
-using NSSFeature;
+using static NSSModel.NSSFeature;
 using System;
 using NetFrame;
 using System.Security.Cryptography;
-using PeerMedia;
 using System.Windows.Interop;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Microsoft.Win32;
-using KLIK.Properties;
 using System.ServiceProcess;
 
 namespace NSSModel
@@ -53,6 +51,20 @@ namespace NSSModel
         void addDiscoverBelongingRecord(BelongingsRecordManaged record);
         void delDiscoverBelongingRecord(BelongingsRecordManaged record);
         void OnScanEvent(int status);
+    }
+
+    public class NSSServer
+    {
+        private static NSSServer m_defaultServer;
+
+        public static NSSServer GetDefaultNSSServer()
+        {
+            if (m_defaultServer == null)
+            {
+                m_defaultServer = new NSSServer();
+            }
+            return m_defaultServer;
+        }
     }
 
 }
